@@ -49,8 +49,7 @@ namespace System.Web.Optimization
 
         internal IHtmlString Render(string tagFormat, string[] paths)
         {
-            Bundle bundle;
-            var files = paths.SelectMany(path => bundles.TryGetValue(path, out bundle) ? bundle.Files : new List<string> { path });
+            var files = paths.SelectMany(path => bundles.TryGetValue(path, out var bundle) ? bundle.Files : new List<string> { path });
             return new HtmlString(string.Concat(files.Select(file => string.Format(tagFormat, VirtualPathUtility.ToAbsolute(file)) + "\r\n")));
         }
     }
