@@ -32,16 +32,16 @@ public sealed class SiteFixture : IDisposable
         Client = new HttpClient { BaseAddress = new Uri($"http://127.0.0.1:{port}/"), Timeout = TimeSpan.FromSeconds(60) };
         for (var tries = 0; ; tries++)
         {
+            if (tries == 120 || site.HasExited)
+                throw new InvalidOperationException("the site did not start");
             try
             {
                 if (Client.GetAsync("about-us").Result.StatusCode != HttpStatusCode.BadGateway)
                     break;
             }
-            catch (AggregateException) when (tries < 120 && !site.HasExited)
+            catch (AggregateException)
             {
             }
-            if (tries >= 120 || site.HasExited)
-                throw new InvalidOperationException("the site did not start");
             Thread.Sleep(500);
         }
     }
